@@ -1242,8 +1242,8 @@ namespace AstroGA
             CmbDepartements.DataSource = TblDepartements.DefaultView;
             CmbDepartements.DisplayMember = "Departement";
             CmbDepartements.ValueMember = "PkIdDepartement";
-            LstVilles.DataSource = TblVilles.DefaultView;
             LstVilles.DisplayMember = "Ville";
+            LstVilles.DataSource = TblVilles.DefaultView;
             if (HeureDEte(DtpEtude.Value))
             {
                 LblEteDeb.Text = "Heure d'été";
