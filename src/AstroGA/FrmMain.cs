@@ -1399,7 +1399,7 @@ namespace AstroGA
             DR.Latitude = Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(TxtLat.Text);
             DR.Longitude = Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(TxtLong.Text);
             DR.DtEtude = DtpEtude.Value;
-            DR.Ville = LstVilles.Text;
+            DR.Ville = TxtNomVille.Text;
             DR.Pays = CmbPays.Text;
             DR.Departement = CmbDepartements.Text;
             DR.Etude = ActiveEtude.Text;
