@@ -815,7 +815,17 @@ namespace AstroGA
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
+                System.EventHandler value_Click = RevoirUnRésultatToolStripMenuItem_Click;
+                if (_RevoirUnRésultatToolStripMenuItem != null)
+                {
+                    _RevoirUnRésultatToolStripMenuItem.Click -= value_Click;
+                }
+
                 _RevoirUnRésultatToolStripMenuItem = value;
+                if (_RevoirUnRésultatToolStripMenuItem != null)
+                {
+                    _RevoirUnRésultatToolStripMenuItem.Click += value_Click;
+                }
             }
         }
 
@@ -1373,6 +1383,18 @@ namespace AstroGA
         private void QuitterToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Close();
+        }
+
+        private void RevoirUnRésultatToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            var Dlg = new OpenFileDialog();
+            Dlg.Filter = "Résultats (*.txt)|*.txt";
+            if (Dlg.ShowDialog() != DialogResult.OK)
+                return;
+            // Nom du résultat à partir du dernier '\', comme RemplitDS.
+            string Fichier = Dlg.FileName.Substring(Dlg.FileName.LastIndexOf("\\") + 1);
+            MyProject.Forms.FrmVisu.Fichiers = Fichier.Substring(0, Fichier.LastIndexOf(".")) + ",";
+            MyProject.Forms.FrmVisu.ShowDialog();
         }
 
         private void BtnAdd_Click(object sender, EventArgs e)
