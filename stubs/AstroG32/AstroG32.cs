@@ -36,8 +36,6 @@ namespace AstroG32
                 for (int i = 2; i < Lignes.Length; i++)
                 {
                     string[] Ech = Lignes[i].Split('\t');
-                    if (Ech.Length < 3)
-                        continue;
                     int Heure = int.Parse(Ech[1], Inv);
                     DateTime Tu = DateTime.ParseExact(Ech[0], "yyyyMMdd", Inv).AddHours(Heure - Tz - int.Parse(Ech[2], Inv));
                     double Az, Alt, R;

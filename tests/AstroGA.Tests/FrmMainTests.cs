@@ -26,6 +26,14 @@ namespace AstroGA.Tests
             Frm.LstVilles.SelectedIndex = Frm.LstVilles.FindStringExact(Ville);
         }
 
+        private static string[] Noms(System.Collections.IList Items, string Colonne)
+        {
+            var R = new string[Items.Count];
+            for (int i = 0; i < Items.Count; i++)
+                R[i] = ((DataRowView)Items[i])[Colonne].ToString();
+            return R;
+        }
+
         // Calcul comme l'utilisateur : FrmVisu est fermée dès qu'elle est chargée, ses données gardées.
         private static DsResult Calcul(FrmMain Frm)
         {
@@ -80,14 +88,6 @@ namespace AstroGA.Tests
                 Assert.Equal("-6.5446", Frm.TxtLong.Text);
                 Assert.Equal("Montreux-20261221", Frm.OptEtude.Text);
             }
-        }
-
-        private static string[] Noms(System.Collections.IList Items, string Colonne)
-        {
-            var R = new string[Items.Count];
-            for (int i = 0; i < Items.Count; i++)
-                R[i] = ((DataRowView)Items[i])[Colonne].ToString();
-            return R;
         }
 
         [Fact]
