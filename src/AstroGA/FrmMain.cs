@@ -1273,7 +1273,7 @@ namespace AstroGA
         private void CmbDepartements_SelectedIndexChanged(object sender, EventArgs e)
         {
             var RV = (DataRowView)CmbDepartements.SelectedItem;
-            TblVilles.DefaultView.RowFilter = string.Format("FkIdDepartement='{0}'", RV["PkIdDepartement"].ToString().Replace("'", "''"));
+            TblVilles.DefaultView.RowFilter = string.Format("FkIdDepartement='{0}'", RV?["PkIdDepartement"].ToString().Replace("'", "''"));
             try
             {
                 LstVilles_SelectedIndexChanged(null, null);
@@ -1439,6 +1439,10 @@ namespace AstroGA
             CmbPays.SelectedIndex = CmbPays.FindStringExact(DR.Pays);
             CmbDepartements.SelectedIndex = CmbDepartements.FindStringExact(DR.Departement);
             LstVilles.SelectedIndex = LstVilles.FindStringExact(DR.Ville);
+            // Les listes ont remis le lieu de leur ville : on remet celui de l'étude.
+            TxtLat.Text = DR.Latitude.ToString();
+            TxtLong.Text = DR.Longitude.ToString();
+            TxtNomVille.Text = DR.Ville;
             DR = null;
         }
 
@@ -1449,6 +1453,11 @@ namespace AstroGA
 
         private void OptEtude_Click(object sender, EventArgs e)
         {
+            if (!VerifNumerique())
+            {
+                ActiveEtude.Checked = true;
+                return;
+            }
             ValideEnregistrementCourrant();
             ActiveEtude = (RadioButton)sender;
             DRSaisie = (DsResult.DtInfosRow)ActiveEtude.Tag;

@@ -140,6 +140,32 @@ namespace AstroGA.Tests
                 Assert.Equal(48, Ds.DtDatas.Rows.Count);
                 Assert.Equal(24, Ds.DtDatas.Select("Etude = '0-Lyon-20260621'").Length);
                 Assert.Equal(24, Ds.DtDatas.Select("Etude = '1-Spa-20261221'").Length);
+
+                // Un lieu saisi revient tel quel, malgré les listes qui changent.
+                Frm.TxtNomVille.Text = "Refuge";
+                Frm.TxtLat.Text = "45.5";
+                Frm.OptEtude.PerformClick();
+                Etude2.PerformClick();
+                Assert.Equal("Refuge", Frm.TxtNomVille.Text);
+                Assert.Equal("45.5", Frm.TxtLat.Text);
+                Assert.Equal("Refuge-20261221", Etude2.Text);
+
+                // Latitude effacée : message d'erreur, on reste sur l'étude en saisie.
+                Frm.TxtLat.Text = "";
+                string Titre = null;
+                Frm.BeginInvoke((Action)(() =>
+                {
+                    foreach (Form Msg in Application.OpenForms)
+                        if (Msg != Frm)
+                        {
+                            Titre = Msg.Text;
+                            Msg.Close();
+                        }
+                }));
+                Frm.OptEtude.PerformClick();
+                Assert.Equal("Erreur de saisie", Titre);
+                Assert.True(Etude2.Checked);
+                Assert.Equal("Refuge", Frm.TxtNomVille.Text);
             }
         }
 
