@@ -153,10 +153,11 @@ namespace AstroGA
             try
             {
                 chaine = FichierATraiter.ReadLine();
-                LigneCoord = FichierATraiter.ReadLine();
+                LigneCoord = FichierATraiter.ReadLine() ?? throw new EndOfStreamException();
             }
             catch
             {
+                FichierATraiter.Close();
                 MessageBox.Show("Le ficher n'est pas au bon format.\r\nImpossible de l'ouvrir", "Mauvais format", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
