@@ -25,7 +25,7 @@ namespace AstroGA
             Cnx = new OleDbConnection(CnxStr);
             DtSaisie = new DsResult.DtInfosDataTable();
             Separateur = MyProject.Application.Culture.NumberFormat.NumberDecimalSeparator;
-            NonSeparatur = ((Separateur ?? "") == "." ? "," : ".").ToString();
+            NonSeparatur = (Separateur ?? "") == "." ? "," : ".";
             InitializeComponent();
         }
 
@@ -1307,7 +1307,6 @@ namespace AstroGA
 
         public void Traitement(DsResult.DtInfosRow DR)
         {
-            var RV = (DataRowView)LstVilles.SelectedItem;
             DateTime Dt = DR.DtEtude;
             string Fichier = Application.StartupPath + "\\Entree" + DR.Ville + ".txt";
             // Création de Fichier en entrée
@@ -1331,7 +1330,7 @@ namespace AstroGA
                 j += 1;
             }
             while (j <= 23);
-            Dt = (DateTime)DateAndTime.DateAdd("d", 1d, Dt);
+            Dt = DateAndTime.DateAdd("d", 1d, Dt);
             Attendu.Close();
             // Traitement des échantillons
             string Args = "\"" + Fichier + "\" \"" + Application.StartupPath + "\\" + DR.Ville.Trim() + "-" + DR.DtEtude.ToString("yyyyMMdd") + ".txt\"";
@@ -1353,10 +1352,10 @@ namespace AstroGA
             int n;
             n = DateAndTime.DatePart(DateInterval.Weekday, new DateTime(DtRef.Year, 3, 31), Microsoft.VisualBasic.FirstDayOfWeek.Sunday, Microsoft.VisualBasic.FirstWeekOfYear.Jan1);
             Ecart = 1 - n;
-            DebDts = (DateTime)DateAndTime.DateAdd("d", Ecart, new DateTime(DtRef.Year, 3, 31));
+            DebDts = DateAndTime.DateAdd("d", Ecart, new DateTime(DtRef.Year, 3, 31));
             n = DateAndTime.DatePart(DateInterval.Weekday, new DateTime(DtRef.Year, 10, 31), Microsoft.VisualBasic.FirstDayOfWeek.Sunday, Microsoft.VisualBasic.FirstWeekOfYear.Jan1);
             Ecart = 1 - n;
-            FinDts = (DateTime)DateAndTime.DateAdd("d", Ecart, new DateTime(DtRef.Year, 10, 31));
+            FinDts = DateAndTime.DateAdd("d", Ecart, new DateTime(DtRef.Year, 10, 31));
             return DateTime.Compare(DtRef, DebDts) >= 0 & DateTime.Compare(DtRef, FinDts) < 0;
         }
 
@@ -1425,7 +1424,6 @@ namespace AstroGA
             DR.Pays = CmbPays.Text;
             DR.Departement = CmbDepartements.Text;
             DR.Etude = ActiveEtude.Text;
-            DR = null;
             NommeEtude();
             ActiveEtude.Tag = DRSaisie;
         }
@@ -1443,7 +1441,6 @@ namespace AstroGA
             TxtLat.Text = DR.Latitude.ToString();
             TxtLong.Text = DR.Longitude.ToString();
             TxtNomVille.Text = DR.Ville;
-            DR = null;
         }
 
         private void DtpEtude_ValueChanged(object sender, EventArgs e)
@@ -1471,7 +1468,6 @@ namespace AstroGA
         public bool VerifNumerique()
         {
             double X = 0;
-            bool R;
             // Gestion des points et des virgules.
             TxtLat.Text = TxtLat.Text.Replace(NonSeparatur, Separateur).Replace(" ", "");
             TxtLong.Text = TxtLong.Text.Replace(NonSeparatur, Separateur).Replace(" ", "");
@@ -1483,8 +1479,7 @@ namespace AstroGA
             catch (Exception ex)
             {
                 MessageBox.Show("Longitude ou Latitude non numérique" + "Veuillez resaisir l'entrée", "Erreur de saisie", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                R = false;
-                return R;
+                return false;
             }
             return true;
         }
