@@ -124,9 +124,8 @@ namespace AstroGA
 
         private void FrmVisu_Load(object sender, System.EventArgs e)
         {
-            var Test = Fichiers;
             RptResultat Rpt;
-            string[] Chaine = Test.Split(Convert.ToChar(","));
+            string[] Chaine = Fichiers.Split(Convert.ToChar(","));
             Ds.DtInfos.Rows.Clear();
             Ds.DtDatas.Rows.Clear();
             for (int i = 0; i <= Chaine.Length - 2; i++)
@@ -161,8 +160,7 @@ namespace AstroGA
                 MessageBox.Show("Le ficher n'est pas au bon format.\r\nImpossible de l'ouvrir", "Mauvais format", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            string Ch2 = LigneCoord.Replace(".", Separateur);
-            string[] Tb = Ch2.Split(Convert.ToChar("\t"));    //le string Ch est coupé pour y recupérer chaque donnée
+            string[] Tb = LigneCoord.Replace(".", Separateur).Split(Convert.ToChar("\t"));    //le string Ch est coupé pour y recupérer chaque donnée
             DrI = (AstroGA.DsResult.DtInfosRow)Ds.DtInfos.NewRow();
             DrI.Ville = Tb[6].Trim();
             DrI.Latitude = Conversions.ToDouble(Tb[1]);
@@ -182,8 +180,7 @@ namespace AstroGA
             {
                 if (Ch != "")
                 {
-                    string Ch3 = Ch.Replace(".", Separateur);
-                    Tb = Ch3.Split(Convert.ToChar("\t"));
+                    Tb = Ch.Replace(".", Separateur).Split(Convert.ToChar("\t"));
                     // les variables sont remplie à partir du string Ch
                     AstroGA.DsResult.DtDatasRow DrData;
                     DrData = (AstroGA.DsResult.DtDatasRow)Ds.DtDatas.NewRow();
