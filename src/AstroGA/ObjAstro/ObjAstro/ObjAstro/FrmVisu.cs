@@ -142,7 +142,7 @@ namespace AstroGA
         public void RemplitDS(string Fichier, int Compteur)
         {
             Separateur = My.MyProject.Application.Culture.NumberFormat.NumberDecimalSeparator;
-            string Ch1;
+            string NomEtude;
             AstroGA.DsResult.DtInfosRow DrI;
             string Ch;
             StreamReader FichierATraiter = new StreamReader(Fichier);
@@ -166,11 +166,11 @@ namespace AstroGA
             DrI.Latitude = Conversions.ToDouble(Tb[1]);
             DrI.Longitude = Conversions.ToDouble(Tb[3]);
             DrI.TimeZone = Conversions.ToInteger(Tb[5]);
-            Ch1 = Fichier.Substring(Fichier.LastIndexOf("\\") + 1);
-            Ch1 = Compteur.ToString() + "-" + Ch1.Substring(0, Ch1.LastIndexOf("."));
-            string Test = Ch1.Substring(Ch1.Length - 8);
-            DrI.DtEtude = new DateTime(Conversions.ToInteger(Test.Substring(0, 4)), Conversions.ToInteger(Test.Substring(4, 2)), Conversions.ToInteger(Test.Substring(6, 2)));
-            DrI.Etude = Ch1;
+            NomEtude = Fichier.Substring(Fichier.LastIndexOf("\\") + 1);
+            NomEtude = Compteur.ToString() + "-" + NomEtude.Substring(0, NomEtude.LastIndexOf("."));
+            string DateEtude = NomEtude.Substring(NomEtude.Length - 8);
+            DrI.DtEtude = new DateTime(Conversions.ToInteger(DateEtude.Substring(0, 4)), Conversions.ToInteger(DateEtude.Substring(4, 2)), Conversions.ToInteger(DateEtude.Substring(6, 2)));
+            DrI.Etude = NomEtude;
             Ds.DtInfos.Rows.Add(DrI);
             Ch = FichierATraiter.ReadLine();
             Ch = FichierATraiter.ReadLine();
@@ -184,7 +184,7 @@ namespace AstroGA
                     // les variables sont remplie à partir du string Ch
                     AstroGA.DsResult.DtDatasRow DrData;
                     DrData = (AstroGA.DsResult.DtDatasRow)Ds.DtDatas.NewRow();
-                    DrData.Etude = Ch1;
+                    DrData.Etude = NomEtude;
                     DrData.Heure = Conversions.ToInteger(Tb[1]);
                     DrData.F = Conversions.ToDouble(Tb[2]);
                     DrData.Az = Conversions.ToDouble(Tb[3]);
